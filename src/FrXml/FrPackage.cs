@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace GartaDor.FrXml {
+  /// <summary>
+  /// класс блока пакета ФЦТ
+  /// </summary>
+  [XmlRoot("block", Namespace = "")]
+  public sealed class FrBlock : global::GartaDor.Interfaces.IBlock {
+    /// <summary>
+    /// название блока
+    /// </summary>
+    [XmlAttribute("blockName")]
+    public string BlockName { get; set; }
+
+    /// <summary>
+    /// Значения пакета
+    /// </summary>
+    [XmlText]
+    public string Value { get; set; }
+  }
+
+  /// <summary>
+  /// ФЦТ пакет 6.5
+  /// </summary>
+  [XmlRoot("batch", Namespace = "http://www.abbyy.com/FormReader_xml/FormReader6-schema-v4.xml")]
+  public sealed class Fr65Package : FrPackage {
+  }
+
+  /// <summary>
+  /// Базовый класс ЦФТ пакета (FormReader)
+  /// </summary>
+  public class FrPackage : LorletiaPackage {
+    /// <summary>
+    /// Версия пакета
+    /// </summary>
+    [XmlAttribute("version")]
+    public override string Version { get; set; }
+
+    /// <summary>
+    /// производитель пакета
+    /// </summary>
+    [XmlAttribute("producer")]
+    public string Producer { get; set; }
+
+    /// <summary>
+    /// путь к пакету для обработки
+    /// </summary>
+    [XmlAttribute("batchPath")]
+    public string BatchPath { get; set; }
+
+    /// <summary>
+    /// Страницы
+    /// </summary>
+    [XmlIgnore]
+    public override List<global::GartaDor.Interfaces.IPage> Pages { get; set; }
+
+    /// <summary>
+    /// Страницы
+    /// </summary>
+    [XmlElement("page")]
+    public List<FrPage> frpages;
+  }
+}
