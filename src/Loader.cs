@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 using NLog;
-using MLorletiaConfig;
 using MLorletiaUtils.Digest;
-using MLorletiaEfe.Model;
 using System.Data.Entity;
 using MLorletiaUtils.Digest.Enumerators;
 

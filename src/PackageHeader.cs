@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using GartaDor.Interfaces;
 using MLorletiaUtils.Digest.Enumerators;
-using MLorletiaUtils.Extensions;
 
 namespace GartaDor
 {

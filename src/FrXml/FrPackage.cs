@@ -22,6 +22,23 @@ namespace GartaDor.FrXml {
   }
 
   /// <summary>
+  /// класс страницы пакета ФЦТ
+  /// </summary>
+  public sealed class FrPage : global::GartaDor.Interfaces.IPage {
+    /// <summary>
+    /// Блоки страницы
+    /// </summary>
+    [XmlElement("block")]
+    public List<FrBlock> blocks;
+
+    /// <summary>
+    /// Блоки страницы
+    /// </summary>
+    [XmlIgnore]
+    public List<global::GartaDor.Interfaces.IBlock> Blocks { get; set; }
+  }
+
+  /// <summary>
   /// ФЦТ пакет 6.5
   /// </summary>
   [XmlRoot("batch", Namespace = "http://www.abbyy.com/FormReader_xml/FormReader6-schema-v4.xml")]

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Xml.Serialization;
-using MLorletiaUtils.Utils;
 using NLog.Targets;
 
 namespace GartaDor.LorletiaXml {
