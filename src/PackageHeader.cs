@@ -11,7 +11,7 @@ namespace GartaDor
     /// </summary>
     public sealed class PackageHeader : IHeader
     {
-        int librarVersion;
+        int libraryVersion;
 
         LicenseType licenseType;
 
@@ -62,7 +62,7 @@ namespace GartaDor
 
         public ProjectType ProjectType { get => projectType; set => projectType = value; }
 
-        public int LibraryVersion { get => librarVersion; set => librarVersion = value; }
+        public int LibraryVersion { get => libraryVersion; set => libraryVersion = value; }
         public LicenseType LicenseType { get => licenseType; set => licenseType = value; }
         public PackageType PackageType { get => packageType; set => packageType = value; }
         public PackageSubType PackageSubType { get => packageSubType; set => packageSubType = value; }
