@@ -8,7 +8,7 @@ namespace GartaDor
     /// <summary>
     /// Base sheet record shared by the AB, C, D and R sheets. Subclasses add type-specific fields.
     /// </summary>
-    public class Sheet : Interfaces.ISheet
+    public class Sheet : ISheet
     {
         /// <summary>
         /// Static, so one value is shared by every sheet in the process rather than kept per sheet.

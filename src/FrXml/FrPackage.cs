@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using GartaDor.Interfaces;
 
 namespace GartaDor.FrXml {
   /// <summary>
   /// класс блока пакета ФЦТ
   /// </summary>
   [XmlRoot("block", Namespace = "")]
-  public sealed class FrBlock : global::GartaDor.Interfaces.IBlock {
+  public sealed class FrBlock : IBlock {
     /// <summary>
     /// название блока
     /// </summary>
@@ -24,7 +25,7 @@ namespace GartaDor.FrXml {
   /// <summary>
   /// класс страницы пакета ФЦТ
   /// </summary>
-  public sealed class FrPage : global::GartaDor.Interfaces.IPage {
+  public sealed class FrPage : IPage {
     /// <summary>
     /// Блоки страницы
     /// </summary>
@@ -35,7 +36,7 @@ namespace GartaDor.FrXml {
     /// Блоки страницы
     /// </summary>
     [XmlIgnore]
-    public List<global::GartaDor.Interfaces.IBlock> Blocks { get; set; }
+    public List<IBlock> Blocks { get; set; }
   }
 
   /// <summary>
@@ -71,7 +72,7 @@ namespace GartaDor.FrXml {
     /// Страницы
     /// </summary>
     [XmlIgnore]
-    public override List<global::GartaDor.Interfaces.IPage> Pages { get; set; }
+    public override List<IPage> Pages { get; set; }
 
     /// <summary>
     /// Страницы
