@@ -50,7 +50,7 @@ namespace GartaDor
         /// Uses DateTime.TryParse with the current culture. "2019-05-28" parses, an empty or null
         /// string gives false, and the parsed value is thrown away.
         /// </summary>
-        public bool IsCorrectExamDate { get { if (DateTime.TryParse(ExamDateString, out DateTime d)) return true; return false; } }
+        public bool IsCorrectExamDate { get { if (DateTime.TryParse(ExamDateString, out _)) return true; return false; } }
 
         int stationCode;
         public int StationCode { get => stationCode; set => stationCode = value; }

@@ -50,7 +50,7 @@ namespace GartaDor
         /// Culture-dependent parse. Null or unparseable text gives false, and the parsed value is
         /// discarded.
         /// </summary>
-        public bool CorrectExamDate { get { if (DateTime.TryParse(ExamDate, out DateTime d)) return true; return false; } }
+        public bool CorrectExamDate { get { if (DateTime.TryParse(ExamDate, out _)) return true; return false; } }
 
         string auditoriumCode;
 
